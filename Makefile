@@ -1,5 +1,5 @@
 .PHONY: example
-M=mcs -r:System.Windows.Forms -r:Microsoft.VisualBasic */src/*.cs
+M=mcs -r:System.Windows.Forms -r:Microsoft.VisualBasic -recurse:src/*.cs
 test:
 	$(M) tests/*.cs -out:t.exe && xvfb-run -a mono t.exe `uname`
 example:
